@@ -1,0 +1,6 @@
+namespace WelsaTro
+{
+	delegate void CallbackOnResult(Facial result);
+
+	delegate void CallbackOnProcessed();
+}
